@@ -57,6 +57,7 @@ public class WorkspaceServer : RealProxy
             cancellationToken.ThrowIfCancellationRequested();
             yield return record;
         }
+        cancellationToken.ThrowIfCancellationRequested();
     }
 
     private static Task<T?> Single<T>(List<object> stored, int id) where T : class =>
